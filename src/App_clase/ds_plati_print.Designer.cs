@@ -5,10 +5,233 @@ namespace RalviNex.App_clase {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class ds_plati_print : global::System.Data.DataSet {
+        private dt_plati_roDataTable tabledt_plati_ro;
+
+        private dt_plati_eurDataTable tabledt_plati_eur;
+
+        private dt_plati_valDataTable tabledt_plati_val;
+
+        private dt_rapoarte_sintezaDataTable tabledt_rapoarte_sinteza;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public ds_plati_print() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "ds_plati_print";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/ds_plati_print.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tabledt_plati_ro = new dt_plati_roDataTable();
+            base.Tables.Add(this.tabledt_plati_ro);
+            this.tabledt_plati_eur = new dt_plati_eurDataTable();
+            base.Tables.Add(this.tabledt_plati_eur);
+            this.tabledt_plati_val = new dt_plati_valDataTable();
+            base.Tables.Add(this.tabledt_plati_val);
+            this.tabledt_rapoarte_sinteza = new dt_rapoarte_sintezaDataTable();
+            base.Tables.Add(this.tabledt_rapoarte_sinteza);
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void dt_plati_valRowChangeEventHandler(object sender, dt_plati_valRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void dt_rapoarte_sintezaRowChangeEventHandler(object sender, dt_rapoarte_sintezaRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class dt_plati_valDataTable : global::System.Data.TypedTableBase<dt_plati_valRow> {
+            private global::System.Data.DataColumn columnvaluta;
+
+            private global::System.Data.DataColumn columnsuma;
+
+            private global::System.Data.DataColumn columnsuma_zec;
+
+            private global::System.Data.DataColumn columnben_nume;
+
+            private global::System.Data.DataColumn columnben_adresa;
+
+            private global::System.Data.DataColumn columnben_oras;
+
+            private global::System.Data.DataColumn columnben_tara;
+
+            private global::System.Data.DataColumn columnben_iban;
+
+            private global::System.Data.DataColumn columnben_cont;
+
+            private global::System.Data.DataColumn columnben_clear;
+
+            private global::System.Data.DataColumn columnben_bk_nm;
+
+            private global::System.Data.DataColumn columnben_bk_st;
+
+            private global::System.Data.DataColumn columnben_bk_or;
+
+            private global::System.Data.DataColumn columnben_bk_tr;
+
+            private global::System.Data.DataColumn columnben_bk_cn;
+
+            private global::System.Data.DataColumn columnben_bk_bic;
+
+            private global::System.Data.DataColumn columndetalii_1;
+
+            private global::System.Data.DataColumn columndetalii_2;
+
+            private global::System.Data.DataColumn columndetalii_3;
+
+            private global::System.Data.DataColumn columndetalii_4;
+
+            private global::System.Data.DataColumn columnbnr1_val;
+
+            private global::System.Data.DataColumn columnbnr1_val_zec;
+
+            private global::System.Data.DataColumn columnbnr1_data;
+
+            private global::System.Data.DataColumn columnbnr1_stati;
+
+            private global::System.Data.DataColumn columnbnr1_dator;
+
+            private global::System.Data.DataColumn columnbnr2_val;
+
+            private global::System.Data.DataColumn columnbnr2_val_zec;
+
+            private global::System.Data.DataColumn columnbnr2_data;
+
+            private global::System.Data.DataColumn columnbnr2_stati;
+
+            private global::System.Data.DataColumn columnbnr2_dator;
+
+            private global::System.Data.DataColumn columnbnr3_val;
+
+            private global::System.Data.DataColumn columnbnr3_val_zec;
+
+            private global::System.Data.DataColumn columnbnr3_data;
+
+            private global::System.Data.DataColumn columnbnr3_stati;
+
+            private global::System.Data.DataColumn columnbnr3_dator;
+
+            private global::System.Data.DataColumn columnbnr4_val;
+
+            private global::System.Data.DataColumn columnbnr4_val_zec;
+
+            private global::System.Data.DataColumn columnbnr4_data;
+
+            private global::System.Data.DataColumn columnbnr4_stati;
+
+            private global::System.Data.DataColumn columnbnr4_dator;
+
+            private global::System.Data.DataColumn columnbnr5_val;
+
+            private global::System.Data.DataColumn columnbnr5_val_zec;
+
+            private global::System.Data.DataColumn columnbnr5_data;
+
+            private global::System.Data.DataColumn columnbnr5_stati;
+
+            private global::System.Data.DataColumn columnbnr5_dator;
+
+            private global::System.Data.DataColumn columnbnr6_val;
+
+            private global::System.Data.DataColumn columnbnr6_val_zec;
+
+            private global::System.Data.DataColumn columnbnr6_data;
+
+            private global::System.Data.DataColumn columnbnr6_stati;
+
+            private global::System.Data.DataColumn columnbnr6_dator;
+
+            private global::System.Data.DataColumn columnplat_nume;
+
+            private global::System.Data.DataColumn columnplat_adre;
+
+            private global::System.Data.DataColumn columnplat_oras;
+
+            private global::System.Data.DataColumn columnplat_tara;
+
+            private global::System.Data.DataColumn columnplat_cui;
+
+            private global::System.Data.DataColumn columnplat_iban;
+
+            private global::System.Data.DataColumn columnplat_bic;
+
+            private global::System.Data.DataColumn columndata;
+
+            private global::System.Data.DataColumn columncom_sha;
+
+            private global::System.Data.DataColumn columncom_our;
+
+            private global::System.Data.DataColumn columncom_ben;
+
+            private global::System.Data.DataColumn columnurgent;
+
+            private global::System.Data.DataColumn columnmp_cash;
+
+            private global::System.Data.DataColumn columnmp_cec;
+
+            private global::System.Data.DataColumn columnmp_acred;
+
+            private global::System.Data.DataColumn columnmp_incas;
+
+            private global::System.Data.DataColumn columnref;
+
+            private global::System.Data.DataColumn columndata_add;
+
+            private global::System.Data.DataColumn columnnr_ordin;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public dt_plati_valDataTable() {
+                this.TableName = "dt_plati_val";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal dt_plati_valDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected dt_plati_valDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event dt_plati_valRowChangeEventHandler dt_plati_valRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event dt_plati_valRowChangeEventHandler dt_plati_valRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event dt_plati_valRowChangeEventHandler dt_plati_valRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event dt_plati_valRowChangeEventHandler dt_plati_valRowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
@@ -455,6 +678,360 @@ namespace RalviNex.App_clase {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event dt_rapoarte_sintezaRowChangeEventHandler dt_rapoarte_sintezaRowChanged;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnnr_crt = base.Columns["nr_crt"];
+                this.columntip_doc = base.Columns["tip_doc"];
+                this.columntotal = base.Columns["total"];
+                this.columntotal_suma = base.Columns["total_suma"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnnr_crt = new global::System.Data.DataColumn("nr_crt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnr_crt);
+                this.columntip_doc = new global::System.Data.DataColumn("tip_doc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntip_doc);
+                this.columntotal = new global::System.Data.DataColumn("total", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntotal);
+                this.columntotal_suma = new global::System.Data.DataColumn("total_suma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntotal_suma);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dt_rapoarte_sintezaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(dt_rapoarte_sintezaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class dt_plati_roDataTable : global::System.Data.TypedTableBase<dt_plati_roRow> {
+            
+            private global::System.Data.DataColumn columnben_suma;
+
+            private global::System.Data.DataColumn columnben_suma_zec;
+
+            private global::System.Data.DataColumn columnben_nume;
+
+            private global::System.Data.DataColumn columnben_iban;
+
+            private global::System.Data.DataColumn columnben_bic;
+
+            private global::System.Data.DataColumn columnben_banca;
+
+            private global::System.Data.DataColumn columnmentiuni_1;
+
+            private global::System.Data.DataColumn columnmentiuni_2;
+
+            private global::System.Data.DataColumn columnplat_iban;
+
+            private global::System.Data.DataColumn columnplat_bic;
+
+            private global::System.Data.DataColumn columnplat_nume;
+
+            private global::System.Data.DataColumn columnplat_cui;
+
+            private global::System.Data.DataColumn columndata;
+
+            private global::System.Data.DataColumn columnurgent;
+
+            private global::System.Data.DataColumn columnnr_ordin;
+
+            private global::System.Data.DataColumn columndata_add;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public dt_plati_roDataTable() {
+                this.TableName = "dt_plati_ro";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnben_suma = new global::System.Data.DataColumn("ben_suma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_suma);
+                this.columnben_suma_zec = new global::System.Data.DataColumn("ben_suma_zec", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_suma_zec);
+                this.columnben_nume = new global::System.Data.DataColumn("ben_nume", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_nume);
+                this.columnben_iban = new global::System.Data.DataColumn("ben_iban", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_iban);
+                this.columnben_bic = new global::System.Data.DataColumn("ben_bic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_bic);
+                this.columnben_banca = new global::System.Data.DataColumn("ben_banca", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_banca);
+                this.columnmentiuni_1 = new global::System.Data.DataColumn("mentiuni_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmentiuni_1);
+                this.columnmentiuni_2 = new global::System.Data.DataColumn("mentiuni_2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmentiuni_2);
+                this.columnplat_iban = new global::System.Data.DataColumn("plat_iban", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplat_iban);
+                this.columnplat_bic = new global::System.Data.DataColumn("plat_bic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplat_bic);
+                this.columnplat_nume = new global::System.Data.DataColumn("plat_nume", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplat_nume);
+                this.columnplat_cui = new global::System.Data.DataColumn("plat_cui", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplat_cui);
+                this.columndata = new global::System.Data.DataColumn("data", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndata);
+                this.columnurgent = new global::System.Data.DataColumn("urgent", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnurgent);
+                this.columnnr_ordin = new global::System.Data.DataColumn("nr_ordin", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnr_ordin);
+                this.columndata_add = new global::System.Data.DataColumn("data_add", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndata_add);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dt_plati_roRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(dt_plati_roRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class dt_plati_eurDataTable : global::System.Data.TypedTableBase<dt_plati_eurRow> {
+            
+            private global::System.Data.DataColumn columnben_suma;
+
+            private global::System.Data.DataColumn columnben_suma_zec;
+
+            private global::System.Data.DataColumn columnben_nume;
+
+            private global::System.Data.DataColumn columnben_iban;
+
+            private global::System.Data.DataColumn columnben_bic;
+
+            private global::System.Data.DataColumn columnben_banca;
+
+            private global::System.Data.DataColumn columndetalii_1;
+
+            private global::System.Data.DataColumn columndetalii_2;
+
+            private global::System.Data.DataColumn columnplat_iban;
+
+            private global::System.Data.DataColumn columnplat_bic;
+
+            private global::System.Data.DataColumn columnplat_nume;
+
+            private global::System.Data.DataColumn columntc;
+
+            private global::System.Data.DataColumn columnnr_datorie;
+
+            private global::System.Data.DataColumn columndata;
+
+            private global::System.Data.DataColumn columnurgent;
+
+            private global::System.Data.DataColumn columncom_sha;
+
+            private global::System.Data.DataColumn columnnr_ordin;
+
+            private global::System.Data.DataColumn columndata_add;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public dt_plati_eurDataTable() {
+                this.TableName = "dt_plati_eur";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnben_suma = new global::System.Data.DataColumn("ben_suma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_suma);
+                this.columnben_suma_zec = new global::System.Data.DataColumn("ben_suma_zec", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_suma_zec);
+                this.columnben_nume = new global::System.Data.DataColumn("ben_nume", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_nume);
+                this.columnben_iban = new global::System.Data.DataColumn("ben_iban", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_iban);
+                this.columnben_bic = new global::System.Data.DataColumn("ben_bic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_bic);
+                this.columnben_banca = new global::System.Data.DataColumn("ben_banca", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnben_banca);
+                this.columndetalii_1 = new global::System.Data.DataColumn("detalii_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndetalii_1);
+                this.columndetalii_2 = new global::System.Data.DataColumn("detalii_2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndetalii_2);
+                this.columnplat_iban = new global::System.Data.DataColumn("plat_iban", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplat_iban);
+                this.columnplat_bic = new global::System.Data.DataColumn("plat_bic", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplat_bic);
+                this.columnplat_nume = new global::System.Data.DataColumn("plat_nume", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplat_nume);
+                this.columntc = new global::System.Data.DataColumn("tc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntc);
+                this.columnnr_datorie = new global::System.Data.DataColumn("nr_datorie", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnr_datorie);
+                this.columndata = new global::System.Data.DataColumn("data", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndata);
+                this.columnurgent = new global::System.Data.DataColumn("urgent", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnurgent);
+                this.columncom_sha = new global::System.Data.DataColumn("com_sha", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncom_sha);
+                this.columnnr_ordin = new global::System.Data.DataColumn("nr_ordin", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnr_ordin);
+                this.columndata_add = new global::System.Data.DataColumn("data_add", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndata_add);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dt_plati_eurRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(dt_plati_eurRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class dt_plati_roRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal dt_plati_roRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class dt_plati_eurRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal dt_plati_eurRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class dt_plati_valRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal dt_plati_valRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class dt_rapoarte_sintezaRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal dt_rapoarte_sintezaRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class dt_plati_valRowChangeEvent : global::System.EventArgs {
+            
+            private dt_plati_valRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public dt_plati_valRowChangeEvent(dt_plati_valRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public dt_plati_valRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class dt_rapoarte_sintezaRowChangeEvent : global::System.EventArgs {
+            
+            private dt_rapoarte_sintezaRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public dt_rapoarte_sintezaRowChangeEvent(dt_rapoarte_sintezaRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public dt_rapoarte_sintezaRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }
