@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace RalviNex
@@ -19,6 +20,21 @@ namespace RalviNex
         private void cb_lang_SelectedIndexChanged(object sender, EventArgs e)
         {
             lang = cb_lang.Text;
+            write_lang();
+        }
+
+        /// <summary>
+        /// Sets the captions from the language table's rows for this form, in the chosen language.
+        /// </summary>
+        private void write_lang()
+        {
+            BazaDate l = new BazaDate();
+            DataSet menu_ds = l.lang_set(this.Name, lang);
+            foreach (DataRow row in menu_ds.Tables[0].Rows)
+            {
+                Control formElm = this.Controls.Find(row["control"].ToString(), true)[0];
+                formElm.Text = row[lang].ToString();
+            }
         }
 
         private void btn_firme_Click(object sender, EventArgs e)
