@@ -71,7 +71,10 @@ namespace RalviNex.Tests
                 s.Type("txt_nr_ordin", "12");
                 s.Click("btn_plata_add");
                 Assert.Empty(s.Messages);
-                Assert.True(s.Get<Panel>("pnlRaport").Visible);
+                DataGridView order = s.Get<DataGridView>("grid");
+                Assert.Equal(15, order.Columns.Count);
+                Assert.Equal("BEN LEI", order.Rows[0].Cells["ben_nume"].Value);
+                Assert.Equal("25", order.Rows[0].Cells["ben_suma_zec"].Value);
 
                 BazaDate bd = new BazaDate();
                 DataRow plata = bd.raport_activitate("LEI", DateTime.Today, DateTime.Today).Tables[0].Rows[0];
@@ -248,6 +251,9 @@ namespace RalviNex.Tests
                 Assert.Equal("2", valuta.Rows[0].Cells["total"].Value);
                 Assert.Equal(20.5.ToString(), valuta.Rows[0].Cells["total_suma"].Value);
                 Assert.Equal("1", valuta.Rows[1].Cells["total"].Value);
+                string today = DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                Assert.StartsWith("rp_data_start: " + today + "   rp_data_end: " + today + "   rp_data_azi: " + DateTime.Today.ToString("dd.MM.yyyy"),
+                    s.Get<Label>("info").Text);
                 Assert.Empty(s.Messages);
             }
         }
