@@ -141,5 +141,19 @@ namespace RalviNex.Tests
             bd.listaFirme("A");
             Assert.NotEqual("OK", bd.mesaj);
         }
+    
+        [Fact]
+        public void Excel_import_reads_the_first_sheet_under_its_header_row()
+        {
+            DataTable rows = bd.read_excel(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "ordine.xls")).Tables[0];
+            Assert.Equal("OK", bd.mesaj);
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.Equal(13, rows.Columns.Count);
+            Assert.Equal("suma", rows.Columns[0].ColumnName);
+            Assert.Equal("BEN EXCEL DOI", rows.Rows[1][1]);
+
+            bd.read_excel(Path.Combine(folder.Root, "lipsa.xls"));
+            Assert.StartsWith("citire structura fisier excel: ", bd.mesaj);
+        }
     }
 }

@@ -293,5 +293,23 @@ namespace RalviNex.Tests
                 Assert.Equal(new[] { "No paying companies loaded; use the Payers list option to insert at least one company." }, s.Messages);
             }
         }
+    
+        [Fact]
+        public void LEI_batch_from_an_Excel_workbook_is_shown_and_saved()
+        {
+            AddPayer();
+            using (Ecran s = new Ecran(new frm_OrdinPlata_LEI("RO")))
+            {
+                s.Call("file_read", System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "ordine.xls"), "XLS");
+                Assert.Equal(2, s.Get<DataGridView>("dg_op_list").Rows.Count);
+                s.Click("btn_plata_add");
+                Assert.Empty(s.Messages);
+                DataTable plati = new BazaDate().raport_activitate("LEI", DateTime.Today, DateTime.Today).Tables[0];
+                Assert.Equal(2, plati.Rows.Count);
+                Assert.Equal("250,50", plati.Rows[0]["ben_suma"]);
+                Assert.Equal(" 5. 3. 2026", plati.Rows[0]["data_add"]);
+                Assert.Equal("1200,00", plati.Rows[1]["ben_suma"]);
+            }
+        }
     }
 }
