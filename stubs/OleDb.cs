@@ -18,7 +18,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbConnection : IDisposable
+    public sealed class OleDbConnection
     {
         const string DatabaseFile = "tabele.sqlite";
 
@@ -35,7 +35,7 @@ namespace System.Data.OleDb
             excel = parts["Extended Properties"].ToString().StartsWith("Excel");
         }
 
-        public ConnectionState State
+        internal ConnectionState State
         {
             get { return sqlite == null && workbook == null ? ConnectionState.Closed : ConnectionState.Open; }
         }
@@ -49,7 +49,7 @@ namespace System.Data.OleDb
             }
             if (!Directory.Exists(dataSource))
             {
-                throw new OleDbException("'" + dataSource + "' is not a valid path.");
+                throw new OleDbException("The data folder '" + dataSource + "' does not exist.");
             }
             string file = Path.Combine(dataSource, DatabaseFile);
             bool create = !File.Exists(file);
@@ -73,11 +73,6 @@ namespace System.Data.OleDb
                 sqlite = null;
             }
             workbook = null;
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
 
         public OleDbCommand CreateCommand()
@@ -138,7 +133,7 @@ namespace System.Data.OleDb
     {
         readonly OleDbParameterCollection parameters = new OleDbParameterCollection();
 
-        public OleDbCommand(string commandText, OleDbConnection connection)
+        internal OleDbCommand(string commandText, OleDbConnection connection)
         {
             CommandText = commandText;
             Connection = connection;
@@ -146,7 +141,7 @@ namespace System.Data.OleDb
 
         public string CommandText { get; set; }
 
-        public OleDbConnection Connection { get; set; }
+        internal OleDbConnection Connection { get; private set; }
 
         public OleDbParameterCollection Parameters
         {
@@ -177,7 +172,7 @@ namespace System.Data.OleDb
         {
             if (Connection.State != ConnectionState.Open)
             {
-                throw new InvalidOperationException("ExecuteReader requires an open and available Connection.");
+                throw new InvalidOperationException("The connection is not open.");
             }
             JetFunctions.Register();
             SqliteCommand command = Connection.sqlite.CreateCommand();
@@ -262,7 +257,7 @@ namespace System.Data.OleDb
                     string sheet = Regex.Match(select.CommandText, @"from\s*\[(.+?)\]", RegexOptions.IgnoreCase).Groups[1].Value;
                     if (!select.Connection.workbook.Tables.Contains(sheet))
                     {
-                        throw new OleDbException("The Microsoft Jet database engine could not find the object '" + sheet + "'.");
+                        throw new OleDbException("The workbook has no sheet named '" + sheet + "'.");
                     }
                     DataTable rows = select.Connection.workbook.Tables[sheet].Copy();
                     rows.TableName = "Table";
@@ -368,6 +363,6 @@ namespace System.Data.OleDb
 
     public static class OleDbSchemaGuid
     {
-        public static readonly Guid Tables = new Guid("c8b52229-5cf3-11ce-ade5-00aa0044773d");
+        public static readonly Guid Tables = Guid.NewGuid();
     }
 }
