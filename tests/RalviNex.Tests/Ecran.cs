@@ -51,6 +51,18 @@ namespace RalviNex.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// A double-click on a grid's cell as Mono raises it for the user: the pointer over the
+        /// cell, then the grid's own OnDoubleClick, which opens the cell under the pointer.
+        /// </summary>
+        public void DoubleClick(DataGridView grid, int column, int row)
+        {
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+            Cursor.Position = grid.PointToScreen(new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         public void Call(string method, params object[] args)
         {
             Form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, args);

@@ -41,14 +41,14 @@ namespace RalviNex.Tests
                 Assert.Equal("ACME", grid.Rows[0].Cells[1].Value);
                 Assert.Equal("CIF", grid.Columns[0].HeaderText);
 
-                s.Call("dg_firme_list_CellContentDoubleClick", grid, new DataGridViewCellEventArgs(1, 0));
+                s.DoubleClick(grid, 1, 0);
                 Assert.Equal("M", s.Get<Label>("lbl_action").Text);
                 s.Type("txt_iban", "RO83RNCB0000000000000002");
                 s.Click("btnAgaugFirma");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("RO83RNCB0000000000000002", grid.Rows[0].Cells[5].Value);
 
-                s.Call("dg_firme_list_CellContentDoubleClick", grid, new DataGridViewCellEventArgs(1, 0));
+                s.DoubleClick(grid, 1, 0);
                 s.Click("btn_delete");
                 Assert.Equal(0, grid.Rows.Count);
                 Assert.Empty(s.Messages);
