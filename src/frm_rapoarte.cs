@@ -77,8 +77,6 @@ namespace RalviNex
             string[] valCol = new string[23];
             double[] nrTotalVal = new double[23];
             double[] totalValuta = new double[23];
-            // SelectedItem is null when the user typed into the combo instead of picking an item,
-            // so ToString throws here.
             tip_raport = cb_tip_raport.SelectedItem.ToString();
             valuta = cb_tip_doc.SelectedItem.ToString();
             data_start = dt_data_start.Value;

@@ -146,6 +146,7 @@ namespace RalviNex
             // 
             // cb_tip_raport
             // 
+            this.cb_tip_raport.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_tip_raport.FormattingEnabled = true;
             this.cb_tip_raport.Items.AddRange(new object[] {
             "Raport de activitate",
@@ -167,6 +168,7 @@ namespace RalviNex
             // 
             // cb_tip_doc
             // 
+            this.cb_tip_doc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_tip_doc.FormattingEnabled = true;
             this.cb_tip_doc.Items.AddRange(new object[] {
             "LEI",

@@ -63,6 +63,32 @@ namespace RalviNex.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Keys pressed on a control as Mono delivers them from the keyboard to its window:
+        /// WM_KEYDOWN, WM_CHAR for a letter or Enter, WM_KEYUP.
+        /// </summary>
+        public void Press(string name, params Keys[] keys)
+        {
+            Control control = Get<Control>(name);
+            control.Focus();
+            foreach (Keys key in keys)
+            {
+                Send(control, 0x100, (int)key);
+                if (key >= Keys.A && key <= Keys.Z || key == Keys.Enter)
+                {
+                    Send(control, 0x102, key == Keys.Enter ? '\r' : char.ToLower((char)key));
+                }
+                Send(control, 0x101, (int)key);
+            }
+        }
+
+        void Send(Control control, int msg, int wparam)
+        {
+            object[] message = { Message.Create(control.Handle, msg, (IntPtr)wparam, IntPtr.Zero) };
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, message);
+            Application.DoEvents();
+        }
+
         public void Call(string method, params object[] args)
         {
             Form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, args);

@@ -259,6 +259,24 @@ namespace RalviNex.Tests
         }
 
         [Fact]
+        public void Report_type_and_currency_typed_or_chosen_with_the_keyboard_show_their_report()
+        {
+            SavePayments();
+            using (Ecran s = new Ecran(new frm_rapoarte("EN")))
+            {
+                s.Press("cb_tip_raport", Keys.Down, Keys.Enter);
+                s.Press("cb_tip_doc", Keys.Down, Keys.Enter);
+                s.Click("btn_raport_view");
+                Assert.Equal("EUR", s.Get<DataGridView>("grid").Rows[0].Cells["tip_doc"].Value);
+
+                s.Press("cb_tip_raport", Keys.A, Keys.B, Keys.C);
+                s.Click("btn_raport_view");
+                Assert.Equal("BEN EUR", s.Get<DataGridView>("grid").Rows[0].Cells["ben_nume"].Value);
+                Assert.Empty(s.Messages);
+            }
+        }
+
+        [Fact]
         public void English_from_the_start_window_reaches_captions_headers_and_messages()
         {
             AddPayer();
