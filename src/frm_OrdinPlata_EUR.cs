@@ -356,9 +356,8 @@ namespace RalviNex
                     return;
                 }
 
-                // Only the integer part is compared, so 12500 with decimals 99 still passes. 12501
-                // is rejected.
-                if (int.Parse(v_ben_suma) > 12500)
+                // The decimals count at 12500: 12500,00 passes, 12500,01 and 12501 are rejected.
+                if (int.Parse(v_ben_suma) > 12500 || int.Parse(v_ben_suma) == 12500 && int.Parse(v_ben_suma_zec) > 0)
                 {
                     if (lang == "RO")
                     { MessageBox.Show("Valoare suma maxima admisa depasita (max 12.500,00) "); }

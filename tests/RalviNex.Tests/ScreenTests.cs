@@ -172,7 +172,7 @@ namespace RalviNex.Tests
         }
     
         [Fact]
-        public void Payment_screens_refuse_an_EUR_order_over_12500_and_two_commissions()
+        public void Payment_screens_refuse_an_EUR_order_over_12500_00_and_two_commissions()
         {
             AddPayer();
             using (Ecran s = new Ecran(new frm_OrdinPlata_EUR("RO")))
@@ -180,7 +180,8 @@ namespace RalviNex.Tests
                 s.Type("txt_ben_nume", "Ben Eur");
                 s.Type("txt_ben_banca", "Commerzbank");
                 s.Type("txt_ben_iban", "DE89370400440532013000");
-                s.Type("txt_ben_suma", "12501");
+                s.Type("txt_ben_suma", "12500");
+                s.Type("txt_ben_suma_zec", "01");
                 s.Type("txt_nr_ordin", "3");
                 s.Click("btn_plata_add");
                 Assert.Equal(new[] { "Valoare suma maxima admisa depasita (max 12.500,00) " }, s.Messages);
