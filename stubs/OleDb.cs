@@ -187,6 +187,7 @@ namespace System.Data.OleDb
         static string JetSql(string sql)
         {
             StringBuilder text = new StringBuilder();
+            string table = Regex.Match(sql, @"\bfrom\s+(\w+)", RegexOptions.IgnoreCase).Groups[1].Value;
             string[] parts = sql.Split('\'');
             for (int i = 0; i < parts.Length; i++)
             {
@@ -204,6 +205,10 @@ namespace System.Data.OleDb
                 part = Regex.Replace(part, @"\bdate\(\)", "date('now','localtime')", RegexOptions.IgnoreCase);
                 // Jet joins text with & and with +; the program's statements use + only between text.
                 part = part.Replace("&", "||").Replace("+", "||");
+                // A name in ORDER BY is the table's stored column to Jet, also where a result
+                // column has that name; SQLite would take the result column, so it is qualified.
+                part = Regex.Replace(part, @"\border\s+by\s+(.*)$", order => "order by "
+                    + Regex.Replace(order.Groups[1].Value, @"(^|,)\s*(\w+)", "$1" + table + ".$2"), RegexOptions.IgnoreCase | RegexOptions.Singleline);
                 text.Append(part);
             }
             return text.ToString();

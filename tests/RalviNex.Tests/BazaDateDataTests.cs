@@ -98,6 +98,18 @@ namespace RalviNex.Tests
         }
 
         [Fact]
+        public void Activity_report_lists_the_payments_in_the_order_they_were_saved()
+        {
+            bd.insert_plata_lei("0", "BEN UNU", "1,00", IbanBen, "BTRLRO22", "BT", "", IbanPlat, "RNCBROBU", "ACME", "12345674", new DateTime(2026, 3, 6), "", "1", "A");
+            System.Threading.Thread.Sleep(1100);
+            bd.insert_plata_lei("0", "BEN DOI", "2,00", IbanBen, "BTRLRO22", "BT", "", IbanPlat, "RNCBROBU", "ACME", "12345674", new DateTime(2026, 3, 5), "", "2", "A");
+
+            DataTable activitate = bd.raport_activitate("LEI", DateTime.Today, DateTime.Today).Tables[0];
+            Assert.Equal("BEN UNU", activitate.Rows[0]["ben_nume"]);
+            Assert.Equal("BEN DOI", activitate.Rows[1]["ben_nume"]);
+        }
+
+        [Fact]
         public void Captions_come_in_the_chosen_language()
         {
             DataTable ro = bd.lang_set("tabel_firme", "RO").Tables[0];
