@@ -1133,7 +1133,7 @@ namespace RalviNex
             // countries[j]. All three arrays must be reordered or extended together.
             int[] max_count = new int[] { 20,16,22,28,24,18,20,18,27,23,
                                         27,28,26,24,22,27,21,20,20,18,
-                                        15,28,25,23,19,24,24,21,22,24,
+                                        15,28,25,24,19,24,24,21,22,24,
                                         24,26,20,22,22,19,31,30,21,21,
                                         22,23
             };
@@ -1381,12 +1381,14 @@ namespace RalviNex
                         {
                             // v_read is zero-based, so the first line is record 0.
                             v_mesaj = "Eroare incarcare inregistrare " + v_read.ToString() + " : campurile nu corespund.";
+                            fr.Close();
                             return ds_imp;
                         }
                     }
                     catch (Exception ex)
                     {
                         v_mesaj = "Eroare incarcare linie " + v_read.ToString() + " : " + ex.Message;
+                        fr.Close();
                         return ds_imp;
                     }
                     linie = fr.ReadLine();

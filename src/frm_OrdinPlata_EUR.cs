@@ -376,9 +376,9 @@ namespace RalviNex
                 int i;
 
 
-                // The first two characters are taken as the country code. The empty-IBAN check
-                // above must run first.
-                string v_prefix_ben = v_ben_iban.Substring(0, 2);
+                // The first two characters are taken as the country code; a one-character IBAN is
+                // its own prefix and matches no country. The empty-IBAN check above must run first.
+                string v_prefix_ben = v_ben_iban.Substring(0, Math.Min(2, v_ben_iban.Length));
 
                 // The message is reset to "NO-EUROPA" on every non-matching code. A match breaks
                 // out with the bank check's result, so after the loop the message is either that

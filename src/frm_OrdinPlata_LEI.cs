@@ -512,9 +512,9 @@ namespace RalviNex
                 }
             }
 
-            // Validation and the insert run row by row. The first invalid row stops the loop, but
-            // rows before it have already been inserted, so a batch can be partly recorded without
-            // any report being shown.
+            // Every row is validated in a first pass (pas 0), so the first invalid row stops the
+            // batch before anything is inserted; the second pass validates again and inserts.
+            for (int pas = 0; pas < 2; pas++)
             foreach (DataRow r in ds.Tables[0].Rows)
             {
                 beneficiar_suma = r[0].ToString();
@@ -652,6 +652,11 @@ namespace RalviNex
                     return;
                 }
                 
+                if (pas == 0)
+                {
+                    continue;
+                }
+
                 // A new payment id is taken only after all checks on this row have passed, so
                 // rejected rows consume no id.
                 string id_plata = bd.returnIdNou();
@@ -669,13 +674,12 @@ namespace RalviNex
                     return;
                 }
 
-                // The payment is flagged "U" when the form's beneficiary IBAN matches column 2 of
-                // an lstAux item, and "A" otherwise. The check uses the text box, not
-                // beneficiar_iban from the current row.
+                // The payment is flagged "U" when this row's beneficiary IBAN matches column 2 of
+                // an lstAux item, and "A" otherwise.
                 string tipa = "A";
                 foreach (DataRowView rox in lstAux.Items)
                 {
-                    if (rox[2].ToString() == txt_ben_iban.Text)
+                    if (rox[2].ToString() == beneficiar_iban)
                     {
                         tipa = "U";
                         break;

@@ -85,11 +85,11 @@ namespace RalviNex
             // Reallocated here, which throws away the CONF values loaded by menu_list. The Load
             // handler reads the path before calling this method, so that step must stay first.
             menu = new string[2, n];
-            for (int x = 0; x < n; x++)
+            for (int x = 0; x < n && x < dg_firme_list.Columns.Count; x++)
             {
                 // Header captions are matched to grid columns by position. The translation rows
-                // for tabel_firme must be in grid column order and must not outnumber the bound
-                // columns.
+                // for tabel_firme must be in grid column order; rows past the bound columns (all
+                // of them when the list failed and nothing is bound) are skipped.
                 dg_firme_list.Columns[x].HeaderText = menu_ds.Tables[0].Rows[x][lang].ToString();
             }
             pnl_add.Visible = false;
@@ -264,9 +264,10 @@ namespace RalviNex
         private void btn_delete_Click(object sender, EventArgs e)
         {
             // Delete reuses the save path with action "D". The field values are sent as they stand
-            // in the panel.
+            // in the panel. A refused delete leaves the panel open, saving as a change again.
             lbl_action.Text = "D";
             firma_save();
+            lbl_action.Text = "M";
         }
 
         private void dg_firme_list_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 
@@ -146,21 +147,18 @@ namespace RalviNex
                         foreach (DataRow dsRowPlati in d_interval_sintetic.Tables[0].Rows)
                         {
                             // Column 1 is read as the currency and column 2 as the amount string,
-                            // expected as "units,cents". Example: "1234,56" gives 1234 + 56/100 =
-                            // 1234.56. A single decimal digit is read as cents, so "12,5" gives
-                            // 12.05. With no comma IndexOf returns -1 and Substring throws, which
-                            // the catch turns into a message and aborts the report.
+                            // its comma the decimal separator: "1234,56" gives 1234.56, "12,5"
+                            // 12.50 and "7" 7. Text that is no number throws, which the catch
+                            // turns into a message and aborts the report.
                             String moneda = dsRowPlati[1].ToString();
                             string sumaT = dsRowPlati[2].ToString();
-                            int split = sumaT.IndexOf(",");
-                            double suma = double.Parse(sumaT.Substring(0, split));
-                            double suma2 = (double.Parse(sumaT.Substring(split + 1))) / 100;
+                            double suma = double.Parse(sumaT.Replace(",", "."), CultureInfo.InvariantCulture);
                             // Only rows whose currency text is exactly "LEI" are counted; other
                             // rows returned for "L" are skipped silently.
                             if (moneda == "LEI")
                             {
                                 intrrriLei++;
-                                sumaLeiIntrri = sumaLeiIntrri + suma + suma2;
+                                sumaLeiIntrri = sumaLeiIntrri + suma;
                             }
                         }
                     }
@@ -187,14 +185,12 @@ namespace RalviNex
                         {
                             String moneda = dsRowPlati[1].ToString();
                             string sumaT = dsRowPlati[2].ToString();
-                            int split = sumaT.IndexOf(",");
-                            double suma = double.Parse(sumaT.Substring(0, split));
-                            double suma2 = (double.Parse(sumaT.Substring(split + 1))) / 100;
+                            double suma = double.Parse(sumaT.Replace(",", "."), CultureInfo.InvariantCulture);
                             // Same parsing as the LEI block; only rows marked exactly "EUR" count.
                             if (moneda == "EUR")
                             {
                                 iesiriEuro++;
-                                sumaEuroIntrri = sumaEuroIntrri + suma + suma2;
+                                sumaEuroIntrri = sumaEuroIntrri + suma;
                             }
                         }
                     }
@@ -224,13 +220,12 @@ namespace RalviNex
                     {
                         Boolean gasit = false;
                         // In foreign-currency rows the currency is in column 3, not column 1 as in
-                        // the LEI and EUR results. This block has no try/catch, so a malformed
-                        // amount throws out of the click handler.
+                        // the LEI and EUR results. The amount is read as in the LEI block. This
+                        // block has no try/catch, so text that is no number throws out of the
+                        // click handler.
                         String sumaT = dsRowPlati[2].ToString();
                         String moneda = dsRowPlati[3].ToString();
-                        int split = sumaT.IndexOf(",");
-                        double suma = double.Parse(sumaT.Substring(0, split));
-                        double suma2 = (double.Parse(sumaT.Substring(split + 1))) / 100;
+                        double suma = double.Parse(sumaT.Replace(",", "."), CultureInfo.InvariantCulture);
                         // Scans used slots plus the free one. On a match it adds the amount and
                         // one payment; reaching the free slot without a match starts a new slot
                         // with count 1. Example: rows USD 10,00, GBP 5,00, USD 2,50 give USD sum
@@ -240,7 +235,7 @@ namespace RalviNex
 
                             if (valCol[j] == moneda)
                             {
-                                nrTotalVal[j] = nrTotalVal[j] + suma + suma2;
+                                nrTotalVal[j] = nrTotalVal[j] + suma;
                                 totalValuta[j] = totalValuta[j] + 1;
                                 gasit = true;
                             }
@@ -249,7 +244,7 @@ namespace RalviNex
                                 if (totalVal == j && gasit == false)
                                 {
                                     valCol[totalVal] = moneda;
-                                    nrTotalVal[totalVal] = suma + suma2;
+                                    nrTotalVal[totalVal] = suma;
                                     totalValuta[j] = 1;
                                     nrColVal = nrColVal + 1;
                                 }

@@ -25,6 +25,7 @@ namespace RalviNex.Tests
         {
             Assert.Equal("OK", bd.verify_IBAN_EUR("DE89370400440532013000", "DE"));
             Assert.Equal("OK", bd.verify_IBAN_EUR("FR1420041010050500013M02606", "FR"));
+            Assert.Equal("OK", bd.verify_IBAN_EUR("SK3112000000198742637541", "SK"));
             Assert.Equal("Caracterele verificate sunt incorecte", bd.verify_IBAN_EUR("DE88370400440532013000", "DE"));
             Assert.Equal("Lungime IBAN incorecta", bd.verify_IBAN_EUR("DE8937040044053201300", "DE"));
         }

@@ -53,6 +53,15 @@ namespace RalviNex.Tests
                 Assert.Equal(0, grid.Rows.Count);
                 Assert.Empty(s.Messages);
             }
+
+            System.IO.File.Delete(System.IO.Path.Combine(folder.Root, "files", "tabele.sqlite"));
+            string schema = System.IO.Path.Combine(folder.Root, "files", "schema.sql");
+            System.IO.File.WriteAllText(schema, System.IO.File.ReadAllText(schema).Replace("CREATE TABLE firme ", "CREATE TABLE firme_vechi "));
+            using (Ecran s = new Ecran(new frm_firme("RO")))
+            {
+                Assert.StartsWith("Eroare lista societati: ", Assert.Single(s.Messages));
+                Assert.True(s.Form.Visible);
+            }
         }
     
         [Fact]
@@ -95,12 +104,20 @@ namespace RalviNex.Tests
             AddPayer();
             string line = ",BT," + IbanPlat + ",RNCBROBU,ACME,12345674,05032026,,";
             string file = System.IO.Path.Combine(folder.Root, "op.txt");
-            System.IO.File.WriteAllLines(file, new[] {
+            string[] lines = {
                 "100.50,BEN UNU," + IbanBen + ",BTRLRO22,BT,FACTURA 1" + line.Substring(3) + "1",
-                "7.05,BEN DOI," + IbanBen + ",BTRLRO22,BT,FACTURA 2" + line.Substring(3) + "2" });
+                "7.05,BEN DOI," + IbanBen + ",BTRLRO22,BT,FACTURA 2" + line.Substring(3) + "2" };
+            System.IO.File.WriteAllLines(file, new[] { lines[0], lines[1].Replace(IbanBen, "RO38BTRL0000000000000001") });
             new BazaDate().menu_save("CONF", "0", file, file);
             using (Ecran s = new Ecran(new frm_OrdinPlata_LEI("RO")))
             {
+                s.Click("btn_file_txt_upload");
+                s.Click("btn_plata_add");
+                Assert.Equal(new[] { "Eroare beneficiar BEN DOI: IBAN eronat caracterele de verificare sunt incorecte." }, s.Messages);
+                Assert.Equal(0, new BazaDate().raport_activitate("LEI", DateTime.Today, DateTime.Today).Tables[0].Rows.Count);
+
+                s.Messages.Clear();
+                System.IO.File.WriteAllLines(file, lines);
                 s.Click("btn_file_txt_upload");
                 Assert.Equal(2, s.Get<DataGridView>("dg_op_list").Rows.Count);
                 s.Click("btn_plata_add");
@@ -185,6 +202,12 @@ namespace RalviNex.Tests
                 s.Type("txt_nr_ordin", "3");
                 s.Click("btn_plata_add");
                 Assert.Equal(new[] { "Valoare suma maxima admisa depasita (max 12.500,00) " }, s.Messages);
+
+                s.Messages.Clear();
+                s.Type("txt_ben_suma", "100");
+                s.Type("txt_ben_iban", "D");
+                s.Click("btn_plata_add");
+                Assert.Equal(new[] { "Eroare beneficiarBEN EUR: IBAN eronat. Zona NO-EUROPA" }, s.Messages);
             }
             using (Ecran s = new Ecran(new frm_OrdinPlata_Valuta("RO")))
             {
@@ -204,11 +227,13 @@ namespace RalviNex.Tests
         {
             BazaDate bd = new BazaDate();
             DateTime data = new DateTime(2026, 3, 5);
-            bd.insert_plata_lei("0", "BEN LEI", "100,50", IbanBen, "BTRLRO22", "BT", "", IbanPlat, "RNCBROBU", "ACME", "12345674", data, "", "7", "A");
+            bd.insert_plata_lei("0", "BEN LEI", "100,5", IbanBen, "BTRLRO22", "BT", "", IbanPlat, "RNCBROBU", "ACME", "12345674", data, "", "7", "A");
             bd.insert_plata_eur("0", "150,00", "BEN EUR", "DE89370400440532013000", "COBADEFF", "COMMERZ", "", IbanPlat, "RNCBROBU", "ACME", "", "", data, "", "X", "8", "A");
-            foreach (string valuta in new[] { "USD", "GBP", "USD" })
+            string[] valute = { "USD", "GBP", "USD" };
+            for (int i = 0; i < valute.Length; i++)
             {
-                bd.insert_plata_val("0", valuta, "10,25", "BEN " + valuta, "", "", "", "", "1", "", "BANK", "", "", "SUA", "US", "", "",
+                string valuta = valute[i];
+                bd.insert_plata_val("0", valuta, i < 2 ? "10,25" : "10", "BEN " + valuta, "", "", "", "", "1", "", "BANK", "", "", "SUA", "US", "", "",
                     "", data, "", "", "", data, "", "", "", data, "", "", "", data, "", "", "", data, "", "", "", data, "", "",
                     "ACME", "", "", "", "12345674", IbanPlat, "RNCBROBU", data, "X", "", "", "", "", "", "", "", "9", "A");
             }
@@ -250,7 +275,7 @@ namespace RalviNex.Tests
                 Assert.Equal(2, valuta.Rows.Count);
                 Assert.Equal("VALUTA - USD", valuta.Rows[0].Cells["tip_doc"].Value);
                 Assert.Equal("2", valuta.Rows[0].Cells["total"].Value);
-                Assert.Equal(20.5.ToString(), valuta.Rows[0].Cells["total_suma"].Value);
+                Assert.Equal(20.25.ToString(), valuta.Rows[0].Cells["total_suma"].Value);
                 Assert.Equal("1", valuta.Rows[1].Cells["total"].Value);
                 string today = DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 Assert.StartsWith("rp_data_start: " + today + "   rp_data_end: " + today + "   rp_data_azi: " + DateTime.Today.ToString("dd.MM.yyyy"),
