@@ -368,7 +368,6 @@ namespace RalviNex
                     else
                     {
                         OleDbConnection cs_solvenor = new OleDbConnection(str_conn_dbf);
-                        DataSet ds = new DataSet();
 
                         try
                         {
@@ -669,7 +668,6 @@ namespace RalviNex
                 else
                 {
                     OleDbConnection cs_solvenor = new OleDbConnection(str_conn_dbf);
-                    DataSet ds = new DataSet();
 
                     try
                     {
@@ -750,7 +748,6 @@ namespace RalviNex
             else
             {
                 OleDbConnection cs_solvenor = new OleDbConnection(str_conn_dbf);
-                DataSet ds = new DataSet();
 
                 try
                 {
@@ -891,7 +888,6 @@ namespace RalviNex
             }
 
             OleDbConnection cs_solvenor = new OleDbConnection(str_conn_dbf);
-            DataSet ds = new DataSet();
 
             try
             {
@@ -1108,7 +1104,6 @@ namespace RalviNex
 
             int ch;
             int check_code;
-            int check_iban;
             decimal numeric_iban;
             decimal rezidu;
             string interm;
@@ -1120,7 +1115,7 @@ namespace RalviNex
 
             bool r_cod = false;
             bool r_lung = false;
-            bool r_solvenor = false;
+            bool r_tara = false;
             string[] countries = new string[]
             {     "AT","BE","DE","CY","CZ","DK","EE","FI","FR","GI",
                    "GR", "HU", "IS", "AD", "IE", "IT", "LV", "LT" ,"LU", "NL",
@@ -1147,9 +1142,9 @@ namespace RalviNex
 
             int j = 0;
             foreach (string cr in countries)
-            { if (cod == cr) r_solvenor = true; }
+            { if (cod == cr) r_tara = true; }
 
-            if (!r_solvenor)
+            if (!r_tara)
             { return "OK"; }
             else
 
@@ -1219,13 +1214,13 @@ namespace RalviNex
                     }
                     else
                     {
-                        numeric_iban = (long)long.Parse(v_iban_numeric.Substring(0, 10));
+                        numeric_iban = long.Parse(v_iban_numeric.Substring(0, 10));
                         rezidu = numeric_iban % 97;
 
-                        numeric_iban = (long)long.Parse(rezidu.ToString() + v_iban_numeric.Substring(10, 10));
+                        numeric_iban = long.Parse(rezidu.ToString() + v_iban_numeric.Substring(10, 10));
                         rezidu = numeric_iban % 97;
 
-                        numeric_iban = (long)long.Parse(rezidu.ToString() + v_iban_numeric.Substring(20, 10));
+                        numeric_iban = long.Parse(rezidu.ToString() + v_iban_numeric.Substring(20, 10));
                         rezidu = numeric_iban % 97;
 
                         numeric_iban = long.Parse(rezidu.ToString() + v_iban_numeric.Substring(30));
