@@ -69,15 +69,15 @@ namespace RalviNex
             DateTime data_start, data_end;
 
             //vectori pentru a inregistra totalurile pe valuta
-            double intrrriLei = 0, sumaLeiIntrri = 0;
-            double iesiriEuro = 0, sumaEuroIntrri = 0;
+            double nrLei = 0, sumaLei = 0;
+            double nrEuro = 0, sumaEuro = 0;
             int nrColVal = 0;
-            // Parallel arrays indexed by currency slot: valCol holds the currency code, nrTotalVal
-            // the amount sum, totalValuta the payment count. Only 23 distinct foreign currencies
+            // Parallel arrays indexed by currency slot: valCol holds the currency code, sumaValuta
+            // the amount sum, nrValuta the payment count. Only 23 distinct foreign currencies
             // fit; one more throws IndexOutOfRangeException, which this loop does not catch.
             string[] valCol = new string[23];
-            double[] nrTotalVal = new double[23];
-            double[] totalValuta = new double[23];
+            double[] sumaValuta = new double[23];
+            double[] nrValuta = new double[23];
             tip_raport = cb_tip_raport.SelectedItem.ToString();
             valuta = cb_tip_doc.SelectedItem.ToString();
             data_start = dt_data_start.Value;
@@ -107,7 +107,7 @@ namespace RalviNex
                 DataColumn dcLeiSum = new DataColumn("total_suma");
                 dtLei.Columns.Add(dcLeiSum);
                 dt_lei.Tables.Add(dtLei);
-                //intrrri euro   
+                //tabel euro
                 dt_eur = new DataSet();
                 DataTable dtEur = new DataTable();
                 DataColumn dcEur = new DataColumn("nr_crt");
@@ -132,11 +132,11 @@ namespace RalviNex
                 dt_val.Tables.Add(dtValuta);
 
                 //totalizari pentru LEI
-                intrrriLei = 0;
-                sumaLeiIntrri = 0;
+                nrLei = 0;
+                sumaLei = 0;
                 //totalizari pentru Euro
-                iesiriEuro = 0;
-                sumaEuroIntrri = 0;
+                nrEuro = 0;
+                sumaEuro = 0;
                 nrColVal = 0;
                 if (valuta == "LEI")
                 {
@@ -157,8 +157,8 @@ namespace RalviNex
                             // rows returned for "L" are skipped silently.
                             if (moneda == "LEI")
                             {
-                                intrrriLei++;
-                                sumaLeiIntrri = sumaLeiIntrri + suma;
+                                nrLei++;
+                                sumaLei = sumaLei + suma;
                             }
                         }
                     }
@@ -189,8 +189,8 @@ namespace RalviNex
                             // Same parsing as the LEI block; only rows marked exactly "EUR" count.
                             if (moneda == "EUR")
                             {
-                                iesiriEuro++;
-                                sumaEuroIntrri = sumaEuroIntrri + suma;
+                                nrEuro++;
+                                sumaEuro = sumaEuro + suma;
                             }
                         }
                     }
@@ -235,8 +235,8 @@ namespace RalviNex
 
                             if (valCol[j] == moneda)
                             {
-                                nrTotalVal[j] = nrTotalVal[j] + suma;
-                                totalValuta[j] = totalValuta[j] + 1;
+                                sumaValuta[j] = sumaValuta[j] + suma;
+                                nrValuta[j] = nrValuta[j] + 1;
                                 gasit = true;
                             }
                             else
@@ -244,8 +244,8 @@ namespace RalviNex
                                 if (totalVal == j && gasit == false)
                                 {
                                     valCol[totalVal] = moneda;
-                                    nrTotalVal[totalVal] = suma;
-                                    totalValuta[j] = 1;
+                                    sumaValuta[totalVal] = suma;
+                                    nrValuta[j] = 1;
                                     nrColVal = nrColVal + 1;
                                 }
                             }
@@ -262,14 +262,14 @@ namespace RalviNex
                 string[] rowVal = new string[4];//linia lei - euro 
                 rowVal[0] = "1";
                 rowVal[1] = "LEI";
-                rowVal[2] = intrrriLei.ToString();
-                rowVal[3] = sumaLeiIntrri.ToString();
+                rowVal[2] = nrLei.ToString();
+                rowVal[3] = sumaLei.ToString();
 
                 string[] rowVal1 = new string[4];
                 rowVal1[0] = "1";
                 rowVal1[1] = "EUR";
-                rowVal1[2] = iesiriEuro.ToString();
-                rowVal1[3] = sumaEuroIntrri.ToString();
+                rowVal1[2] = nrEuro.ToString();
+                rowVal1[3] = sumaEuro.ToString();
                 //totaluri pe valute 
                 string[] rowsValuta = new string[4];//linia valuta
 
@@ -279,8 +279,8 @@ namespace RalviNex
                 {
                     rowsValuta[0] = (i + 1).ToString();
                     rowsValuta[1] = "VALUTA - " + valCol[i];
-                    rowsValuta[2] = totalValuta[i].ToString();
-                    rowsValuta[3] = nrTotalVal[i].ToString();
+                    rowsValuta[2] = nrValuta[i].ToString();
+                    rowsValuta[3] = sumaValuta[i].ToString();
                     dt_val.Tables[0].Rows.Add(rowsValuta);
                 }
                 dt_lei.Tables[0].Rows.Add(rowVal);
@@ -444,14 +444,12 @@ namespace RalviNex
         {
 
             string zi, luna, an;
-            string format;
 
             if (data.Day < 10) { zi = "0" + data.Day.ToString(); }
             else { zi = data.Day.ToString(); }
             if (data.Month < 10) { luna = "0" + data.Month.ToString(); } else { luna = data.Month.ToString(); }
             an = data.Year.ToString();
-            format = zi + "/" + luna + "/" + an;
-            return format;
+            return zi + "/" + luna + "/" + an;
 
         }
 
@@ -461,7 +459,6 @@ namespace RalviNex
         private string format_data_time(DateTime data)
         {
             string zi, luna, an, ora, minut, secunda;
-            string format;
 
             if (data.Day < 10) { zi = "0" + data.Day.ToString(); }
             else { zi = data.Day.ToString(); }
@@ -471,8 +468,7 @@ namespace RalviNex
             if (data.Minute < 10) { minut = "0" + data.Minute.ToString(); } else { minut = data.Minute.ToString(); }
             if (data.Second < 10) { secunda = "0" + data.Second.ToString(); } else { secunda = data.Second.ToString(); }
 
-            format = zi + "." + luna + "." + an + " " + ora + ":" + minut + ":" + secunda;
-            return format;
+            return zi + "." + luna + "." + an + " " + ora + ":" + minut + ":" + secunda;
 
         }
 
