@@ -150,8 +150,6 @@ namespace RalviNex
                 for (int i = 0; i < ds_ben.Tables[0].Rows.Count; i++)
 
                 {
-                    String v_iban_ben = ds_ben.Tables[0].Rows[i]["iban_ben"].ToString();
-
                     string[] row = { ds_ben.Tables[0].Rows[i]["val"].ToString(), ds_ben.Tables[0].Rows[i]["item"].ToString() };
                     ds_1.Tables[0].Rows.Add(row);
 
@@ -435,8 +433,7 @@ namespace RalviNex
                         int v_zi = int.Parse(v_data.Substring(0, 2));
                         int v_luna = int.Parse(v_data.Substring(2, 2));
                         int v_an = int.Parse(v_data.Substring(4, 4));
-                        DateTime v_test = new DateTime(v_an, v_luna, v_zi);
-                        v_data_plata = v_test;
+                        v_data_plata = new DateTime(v_an, v_luna, v_zi);
                     }
                     catch
                     {
@@ -478,7 +475,6 @@ namespace RalviNex
 
                     //---- insert plata; daca IBAN-ul beneficiarului exista in lista auxiliara (U) actualizeaza, altfel (A) insereaza
 
-                    System.Web.UI.WebControls.ListItem ben_iban = new System.Web.UI.WebControls.ListItem(txt_ben_iban.Text.ToString());
                     // "A" inserts a new beneficiary template. "U" is chosen when the typed IBAN
                     // matches the third column of an item in the hidden lstAux list.
                     string v_optiune = "A";
@@ -583,7 +579,7 @@ namespace RalviNex
         /// </summary>
         private string format_data_dbf(DateTime data)
         {
-            string v_zi, v_luna, v_data;
+            string v_zi, v_luna;
             if (data.Day < 10)
             {
                 v_zi = "0" + data.Day.ToString();
@@ -600,9 +596,7 @@ namespace RalviNex
             }
             else { v_luna = data.Month.ToString(); }
             string v_an = data.Year.ToString();
-            v_data = "#" + v_an + "-" + v_luna + "-" + v_zi + "#";
-
-            return v_data;
+            return "#" + v_an + "-" + v_luna + "-" + v_zi + "#";
         }
 
 

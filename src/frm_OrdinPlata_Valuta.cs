@@ -781,11 +781,9 @@ namespace RalviNex
             listaPlusTb.Columns.Add(new DataColumn("item"));
             listaPlus.Tables.Add(listaPlusTb);
 
-            // The rows are copied into a plain val/item table that lstBen binds to. newIban is
-            // read but not passed on.
+            // The rows are copied into a plain val/item table that lstBen binds to.
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
-                string newIban = ds.Tables[0].Rows[i]["iban_ben"].ToString();
                 string[] ListaPlusValoric = { ds.Tables[0].Rows[i]["val"].ToString(), ds.Tables[0].Rows[i]["item"].ToString() };
                     listaPlus.Tables[0].Rows.Add(ListaPlusValoric);
             }
