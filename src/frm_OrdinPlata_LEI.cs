@@ -677,9 +677,9 @@ namespace RalviNex
                 // The payment is flagged "U" when this row's beneficiary IBAN matches column 2 of
                 // an lstAux item, and "A" otherwise.
                 string tipa = "A";
-                foreach (DataRowView rox in lstAux.Items)
+                foreach (DataRowView row in lstAux.Items)
                 {
-                    if (rox[2].ToString() == beneficiar_iban)
+                    if (row[2].ToString() == beneficiar_iban)
                     {
                         tipa = "U";
                         break;
@@ -755,9 +755,9 @@ namespace RalviNex
             }
         }
         //****
-        private void exportToPDF(string DestWhereExcelFileWillBe)
+        private void exportToPDF(string DestWherePdfFileWillBe)
         {
-            FileInfo fi = new FileInfo(DestWhereExcelFileWillBe);
+            FileInfo fi = new FileInfo(DestWherePdfFileWillBe);
 
             // Any existing file at the destination is deleted first, and File.Create then writes
             // the rendered PDF in its place.
@@ -770,7 +770,7 @@ namespace RalviNex
 
             byte[] bytes = reportViewer1.LocalReport.Render("PDF", null, out mimeType, out encoding, out filenameExtension, out streamids, out warnings);
 
-            FileStream fs = System.IO.File.Create(DestWhereExcelFileWillBe);
+            FileStream fs = System.IO.File.Create(DestWherePdfFileWillBe);
             fs.Write(bytes, 0, bytes.Length);
             fs.Close();
         }

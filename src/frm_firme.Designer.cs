@@ -286,7 +286,7 @@ namespace RalviNex
             this.dg_firme_list.Name = "dg_firme_list";
             this.dg_firme_list.Size = new System.Drawing.Size(997, 201);
             this.dg_firme_list.TabIndex = 1;
-            this.dg_firme_list.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_firme_list_CellContentDoubleClick);
+            this.dg_firme_list.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_firme_list_CellDoubleClick);
             this.dg_firme_list.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dg_firme_list_DataBindingComplete);
             // 
             // label1

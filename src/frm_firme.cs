@@ -242,7 +242,7 @@ namespace RalviNex
             this.Close();
         }
 
-        private void dg_firme_list_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dg_firme_list_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             int i = e.RowIndex;
             // A header double-click gives RowIndex -1, and there is no data row to open.
